@@ -11,4 +11,4 @@ fi
 dotnet build tests -c Release
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 xvfb-run -a -s "-screen 0 1600x900x24" sh -c \
-    "openbox --config-file openbox-rc.xml & sleep 1; mono '$runner' tests/bin/Release/net48/khemaDictionary.Tests.dll -noshadow"
+    "openbox --config-file \"$PWD/openbox-rc.xml\" & sleep 1; mono '$runner' tests/bin/Release/net48/khemaDictionary.Tests.dll -noshadow"
