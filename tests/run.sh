@@ -3,7 +3,8 @@
 set -e
 cd "$(dirname "$0")/.."
 packages="mono-runtime libmono-system-windows-forms4.0-cil mono-devel fonts-khmeros fonts-font-awesome xvfb xauth openbox gcc"
-if ! dpkg -s $packages >/dev/null 2>&1; then
+installed=$(dpkg-query -W -f='${db:Status-Abbrev}\n' $packages 2>/dev/null | grep -c '^ii' || true)
+if [ "$installed" != "$(echo $packages | wc -w)" ]; then
     [ "$(id -u)" = 0 ] || sudo=sudo
     $sudo apt-get update
     DEBIAN_FRONTEND=noninteractive $sudo apt-get install -y --no-install-recommends $packages
