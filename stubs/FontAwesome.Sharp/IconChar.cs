@@ -7,11 +7,11 @@ namespace FontAwesome.Sharp
     {
         Bars = 0xf0c9,
         Book = 0xf02d,
-        BookReader = 0xf212,
+        BookReader = 0xf212, // fa-leanpub, an open book
         Clock = 0xf017,
         InfoCircle = 0xf05a,
         Newspaper = 0xf1ea,
-        PeopleArrows = 0xf0c0,
+        PeopleArrows = 0xf0c0, // fa-users
         PhoneSquare = 0xf098,
         QuestionCircle = 0xf059,
         Search = 0xf002,
