@@ -58,6 +58,13 @@ public class BokathaTests
         return Field<Panel>(form, "panelMenu").Controls.OfType<Button>();
     }
 
+    private static void AssertMenuCollapsed(Bokatha form)
+    {
+        Assert.Equal(100, Field<Panel>(form, "panelMenu").Width);
+        Assert.False(Field<PictureBox>(form, "logo").Visible);
+        Assert.All(MenuButtons(form), button => Assert.Equal("", button.Text));
+    }
+
     // Waits for the window manager, which answers a shown window or a change of state after a while.
     private static void WaitFor(Func<bool> done)
     {
@@ -81,9 +88,7 @@ public class BokathaTests
     {
         using (Bokatha form = Open<Bokatha>())
         {
-            Assert.Equal(100, Field<Panel>(form, "panelMenu").Width);
-            Assert.False(Field<PictureBox>(form, "logo").Visible);
-            Assert.All(MenuButtons(form), button => Assert.Equal("", button.Text));
+            AssertMenuCollapsed(form);
             Assert.Equal("វចនានុក្រមខ្មែរ", Field<Label>(form, "lblTitle").Text);
         }
     }
@@ -99,9 +104,7 @@ public class BokathaTests
             Assert.All(MenuButtons(form), button => Assert.Equal(button.Tag, button.Text));
 
             Click(form, "btnMenu");
-            Assert.Equal(100, Field<Panel>(form, "panelMenu").Width);
-            Assert.False(Field<PictureBox>(form, "logo").Visible);
-            Assert.All(MenuButtons(form), button => Assert.Equal("", button.Text));
+            AssertMenuCollapsed(form);
         }
     }
 
