@@ -60,7 +60,7 @@ namespace khemaDictionary
                     {
                         // LParam packs the cursor position in screen coordinates. Top-edge codes:
                         // 13 is top-left, 12 is top, 14 is top-right.
-                        Point screenPoint = new Point(m.LParam.ToInt32());
+                        Point screenPoint = new Point((int)m.LParam.ToInt64());
                         Point clientPoint = PointToClient(screenPoint);
 
                         if (clientPoint.Y <= 10)
