@@ -213,7 +213,7 @@ namespace khemaDictionary
             login.Show();
             // Location is set after Show, so the new screen opens where this one was.
             login.Location = this.Location;
-            this.Dispose(false);
+            this.Dispose();
         }
 
         private void btnMemory_Click(object sender, EventArgs e)
@@ -221,7 +221,7 @@ namespace khemaDictionary
             FormRemember login = new FormRemember();
             login.Show();
             login.Location = this.Location;
-            this.Dispose(false);
+            this.Dispose();
         }
 
         private void btnPastSearch_Click(object sender, EventArgs e)
@@ -229,7 +229,7 @@ namespace khemaDictionary
             HaveSearched login = new HaveSearched();
             login.Show();
             login.Location = this.Location;
-            this.Dispose(false);
+            this.Dispose();
         }
 
         private void btnSummary_Click(object sender, EventArgs e)
@@ -237,7 +237,7 @@ namespace khemaDictionary
             Summary login = new Summary();
             login.Show();
             login.Location = this.Location;
-            this.Dispose(false);
+            this.Dispose();
         }
 
         #region Windows Form Designer generated code

@@ -115,16 +115,37 @@ public class BokathaTests
     [InlineData("btnSummary", typeof(Summary))]
     public void MenuButtonOpensItsScreenInPlaceOfTheMainWindow(string button, Type screen)
     {
-        Bokatha form = Open<Bokatha>();
-        Point location = form.Location;
-
-        Click(form, button);
-
-        using (Form opened = Application.OpenForms.Cast<Form>().Single(open => open.GetType() == screen))
+        Form main = null, opened = null;
+        Point location = Point.Empty;
+        int ticks = 0;
+        using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 500 })
         {
-            Assert.Equal(location, opened.Location);
-            Assert.True(form.IsDisposed);
+            timer.Tick += (sender, e) =>
+            {
+                Form open = Application.OpenForms.Cast<Form>().Last();
+                if (++ticks == 1)
+                {
+                    main = open;
+                    location = main.Location;
+                    Click((Bokatha)main, button);
+                }
+                else if (ticks == 2)
+                {
+                    opened = open;
+                    opened.Close();
+                }
+                else
+                    Application.Exit();
+            };
+            timer.Start();
+            // Started as the program starts; it runs on with the screen and ends when that closes.
+            typeof(Bokatha).Assembly.EntryPoint.Invoke(null, null);
         }
+
+        Assert.Equal(2, ticks);
+        Assert.Equal(screen, opened.GetType());
+        Assert.Equal(location, opened.Location);
+        Assert.False(main.IsHandleCreated);
     }
 
     [Fact]
