@@ -209,34 +209,34 @@ namespace khemaDictionary
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            Form1 login = new Form1();
-            login.Show();
+            Form1 screen = new Form1();
+            screen.Show();
             // Location is set after Show, so the new screen opens where this one was.
-            login.Location = this.Location;
+            screen.Location = this.Location;
             this.Dispose();
         }
 
         private void btnMemory_Click(object sender, EventArgs e)
         {
-            FormRemember login = new FormRemember();
-            login.Show();
-            login.Location = this.Location;
+            FormRemember screen = new FormRemember();
+            screen.Show();
+            screen.Location = this.Location;
             this.Dispose();
         }
 
         private void btnPastSearch_Click(object sender, EventArgs e)
         {
-            HaveSearched login = new HaveSearched();
-            login.Show();
-            login.Location = this.Location;
+            HaveSearched screen = new HaveSearched();
+            screen.Show();
+            screen.Location = this.Location;
             this.Dispose();
         }
 
         private void btnSummary_Click(object sender, EventArgs e)
         {
-            Summary login = new Summary();
-            login.Show();
-            login.Location = this.Location;
+            Summary screen = new Summary();
+            screen.Show();
+            screen.Location = this.Location;
             this.Dispose();
         }
 
